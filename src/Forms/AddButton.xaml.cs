@@ -1,0 +1,100 @@
+#pragma warning disable CS8632
+
+using System;
+using System.Linq;
+using System.Windows;
+using ValdaNo.Forms.Class;
+
+namespace ValdaNo.Forms
+{
+    public partial class AddButton : Window
+    {
+        private readonly AddEditDelete addeditdelete = new AddEditDelete();
+        private readonly button btn = new button();
+        private readonly ButtonsField buttonsField;
+
+        public AddButton(ButtonsField owner)
+        {
+            InitializeComponent();
+            buttonsField = owner;
+        }
+
+        private void AddProductBTN_Click(object sender, RoutedEventArgs e)
+        {
+            AddButtonProduct addButtonProduct = new AddButtonProduct(this);
+            addButtonProduct.ShowDialog();
+        }
+
+        private void AddBTN_Click(object sender, RoutedEventArgs e)
+        {
+            btn.width = int.Parse(widthTXT.Text);
+            btn.height = int.Parse(heightTXT.Text);
+            btn.x = int.Parse(xTXT.Text) - 1;
+            btn.y = int.Parse(yTXT.Text) - 1;
+            btn.color = colorPicker1.SelectedColor.ToString();
+            btn.fontcolor = colorPicker2.SelectedColor.ToString();
+            btn.id_products = GlobalVariables.IdProduct;
+            btn.id_buttons_list = GlobalVariables.IdButtonsList;
+            if (GlobalVariables.IdButton == 0) addeditdelete.Add(btn);
+            else
+            {
+                btn.id_buttons = GlobalVariables.IdButton;
+                addeditdelete.Edit(btn);
+            }
+
+            buttonsField.Load();
+            Close();
+        }
+
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (GlobalVariables.IdButton > 0)
+            {
+                ValdaNoEntities valdanoEntities = new ValdaNoEntities();
+                var x = from button in valdanoEntities.buttons
+                        join products in valdanoEntities.products on button.id_products equals products.id_products
+                        where button.id_buttons == GlobalVariables.IdButton
+                        select new
+                        {
+                            button.id_products,
+                            button.x,
+                            button.y,
+                            button.width,
+                            button.height,
+                            button.id_buttons,
+                            button.id_buttons_list,
+                            button.color,
+                            button.fontcolor,
+                            products.name
+                        };
+                DeleteBTN.IsEnabled = true;
+                foreach (var xxx in x)
+                {
+                    GlobalVariables.IdProduct = Convert.ToInt32(xxx.id_products);
+                    ProductTXT.Text = xxx.name;
+                    xTXT.Text = (ButtonsField.column + 1).ToString();
+                    yTXT.Text = (ButtonsField.row + 1).ToString();
+                    widthTXT.Text = xxx.width.ToString();
+                    heightTXT.Text = xxx.height.ToString();
+                    colorPicker1.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
+                        xxx.color);
+                    colorPicker2.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
+                        xxx.fontcolor);
+                }
+            }
+            else
+            {
+                xTXT.Text = (ButtonsField.column + 1).ToString();
+                yTXT.Text = (ButtonsField.row + 1).ToString();
+            }
+        }
+
+        private void DeleteBTN_Click(object sender, RoutedEventArgs e)
+        {
+            btn.id_buttons = GlobalVariables.IdButton;
+            addeditdelete.Delete(btn);
+            buttonsField.Load();
+            Close();
+        }
+    }
+}

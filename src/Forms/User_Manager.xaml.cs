@@ -1,0 +1,76 @@
+using System.Windows;
+using System.Windows.Controls;
+using ValdaNo.Forms.Class;
+
+namespace ValdaNo.Forms
+{
+    /// <summary>
+    /// Interakční logika pro UserManager.xaml
+    /// </summary>
+    public partial class UserManager : Window
+    {
+        readonly AddEditDelete addeditdelete = new AddEditDelete();
+        /// <summary>
+        /// One user object is filled and passed on every add, edit and delete.
+        /// </summary>
+        readonly user users = new user();
+        private int ID = 0;
+
+        public UserManager()
+        {
+            InitializeComponent();
+        }
+        private void Loadusers()
+        {
+            ValdaNoDataSet valdaNoDataSet = ((ValdaNoDataSet)(this.FindResource("valdaNoDataSet")));
+            ValdaNoDataSetTableAdapters.usersTableAdapter usersTableAdapter = new ValdaNoDataSetTableAdapters.usersTableAdapter();
+            usersTableAdapter.Fill(valdaNoDataSet.users);
+        }
+
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            Loadusers();
+        }
+
+        private void AddBTN_Click(object sender, RoutedEventArgs e)
+        {
+            users.name = NameLabel.Text;
+            users.login = LoginLabel.Text;
+            // The password is assigned only as the output of Cryptography.Encrpyt.
+            users.password = Cryptography.Encrpyt(PasswordLabel.Password);
+            // int.Parse throws on an empty or non-digit PIN, and leading zeros are lost: "0042" is
+            // stored as 42.
+            users.pin = int.Parse(PINLabel.Password);
+            addeditdelete.Add(users);
+            Loadusers();
+        }
+
+        private void DeleteBTN_Click(object sender, RoutedEventArgs e)
+        {
+            users.id_user = ID;
+            addeditdelete.Delete(users);
+            Loadusers();
+        }
+
+        private void UsersDataGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            this.ID = System.Convert.ToInt32(addeditdelete.Selection(sender, "id_user"));
+        }
+
+        private void EditBTN_Click(object sender, RoutedEventArgs e)
+        {
+            users.id_user = ID;
+            users.name = NameLabel.Text;
+            users.login = LoginLabel.Text;
+            // An empty password or PIN box means that field is not reassigned before Edit.
+            if (PasswordLabel.Password != "") 
+            { users.password = Cryptography.Encrpyt(PasswordLabel.Password);
+            }
+            if (PINLabel.Password != "")
+            { users.pin = int.Parse(PINLabel.Password);
+            }
+            addeditdelete.Edit(users);
+            Loadusers();
+        }
+    }
+}

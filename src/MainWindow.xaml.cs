@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows;
+
+namespace ValdaNo
+{
+	public partial class MainWindow : Window
+	{
+		public MainWindow()
+		{
+			InitializeComponent();
+		}
+
+		private void ExitBTN_Click(object sender, RoutedEventArgs e)
+		{
+			Application.Current.Shutdown();
+		}
+
+		private void Window_Loaded(object sender, RoutedEventArgs e)
+		{
+			System.Version version = Assembly.GetExecutingAssembly().GetName().Version;
+			LabelVersion.Content = string.Format("Verze: {0}", version);
+			Thread thread = new Thread(new ThreadStart(NewThread));
+			thread.Start();
+		}
+
+		private void NewThread()
+		{
+			using (ValdaNoEntities dbcon = new ValdaNoEntities())
+			{
+				user ee = dbcon.users.FirstOrDefault<user>();
+			}
+			Thread.Sleep(2000);
+		}
+
+
+		private void PinButton_Click(object sender, RoutedEventArgs e)
+		{
+			Forms.PinKeypad PKk = new Forms.PinKeypad();
+			PKk.ShowDialog();
+		}
+
+		private void LoginButton_Click(object sender, RoutedEventArgs e)
+		{
+			Forms.VirtualKeyboard VKk = new Forms.VirtualKeyboard();
+			VKk.ShowDialog();
+		}
+
+		private void SettingsButton_Click(object sender, RoutedEventArgs e)
+		{
+			Forms.DBSetting DBSS = new Forms.DBSetting();
+			DBSS.ShowDialog();
+		}
+	}
+}
