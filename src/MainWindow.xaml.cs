@@ -39,7 +39,20 @@ namespace ValdaNo
 		private void PinButton_Click(object sender, RoutedEventArgs e)
 		{
 			Forms.PinKeypad PKk = new Forms.PinKeypad();
-			PKk.ShowDialog();
+			if (PKk.ShowDialog() == true && int.TryParse(PKk.Result, out int pin))
+			{
+				using (ValdaNoEntities dbcon = new ValdaNoEntities())
+				{
+					user signedIn = dbcon.users.FirstOrDefault(u => u.pin == pin);
+					if (signedIn != null)
+					{
+						Forms.Class.GlobalVariables.IdUser = signedIn.id_user;
+						Forms.Menu menu = new Forms.Menu();
+						menu.Show();
+						Close();
+					}
+				}
+			}
 		}
 
 		private void LoginButton_Click(object sender, RoutedEventArgs e)

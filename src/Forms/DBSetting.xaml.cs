@@ -49,7 +49,7 @@ namespace ValdaNo.Forms
 
                         // The same plain string is also kept in the application settings, written
                         // only after Open succeeded.
-                        ValdaNo.Properties.Settings.Default["ValdaNoConnectionString"] = connectionstring;
+                        ValdaNo.Properties.Settings.Default["ValdaNoConnectionString1"] = connectionstring;
                         ValdaNo.Properties.Settings.Default.Save();
 
 

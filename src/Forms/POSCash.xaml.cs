@@ -154,7 +154,7 @@ namespace ValdaNo.Forms
             }
         }
 
-        private void ClearBTN_Click(object sender, RoutedEventArgs e)
+        internal void ClearBTN_Click(object sender, RoutedEventArgs e)
         {
             items.Clear();
             POSList.Items.Refresh();

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ValdaNo
+{
+    public partial class App : Application
+    {
+    }
+}
