@@ -46,14 +46,14 @@ namespace Npgsql
                 case DbQueryCommandTree query:
                     return Select(query.Query);
                 case DbInsertCommandTree insert:
-                    string sql = "INSERT INTO " + Table(insert.Target) + (insert.SetClauses.Count == 0 ? " DEFAULT VALUES" :
+                    return "INSERT INTO " + Table(insert.Target) +
                         " (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property))) +
-                        ") VALUES (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Value))) + ")");
-                    return sql + Returning(insert.Returning);
+                        ") VALUES (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Value))) + ")" +
+                        " RETURNING " + Columns(insert.Returning);
                 case DbUpdateCommandTree update:
                     return "UPDATE " + Table(update.Target) + " SET " +
                         string.Join(", ", update.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property) + " = " + Scalar(c.Value))) +
-                        " WHERE " + Scalar(update.Predicate) + Returning(update.Returning);
+                        " WHERE " + Scalar(update.Predicate);
                 case DbDeleteCommandTree delete:
                     return "DELETE FROM " + Table(delete.Target) + " WHERE " + Scalar(delete.Predicate);
                 default:
@@ -121,11 +121,6 @@ namespace Npgsql
         {
             EntitySet table = (EntitySet)set;
             return Quote(table.Schema ?? "public") + "." + Quote(table.Table ?? table.Name);
-        }
-
-        private string Returning(DbExpression returning)
-        {
-            return returning == null ? "" : " RETURNING " + Columns(returning);
         }
 
         private string Columns(DbExpression projection)
