@@ -17,11 +17,6 @@ namespace ValdaNo.Tests
         private readonly AddEditDelete addeditdelete = new AddEditDelete();
         private readonly ValdaNoDataSet valdaNoDataSet = new ValdaNoDataSet();
 
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private static DataRow Row(DataTable table, string key, int id)
         {
             return Assert.Single(table.Select(key + " = " + id));
@@ -30,9 +25,9 @@ namespace ValdaNo.Tests
         [Fact]
         public void ProductsListShowsVatUnitAndGroupNamesAndProductsWithNoneSelected()
         {
-            dph vat = new dph { name = Unique("21 %"), value = 0.21m };
-            unit piece = new unit { code = Unique("ks") };
-            products_group group = new products_group { name = Unique("Nápoje") };
+            dph vat = new dph { name = ModelTests.Unique("21 %"), value = 0.21m };
+            unit piece = new unit { code = ModelTests.Unique("ks") };
+            products_group group = new products_group { name = ModelTests.Unique("Nápoje") };
             addeditdelete.Add(vat);
             addeditdelete.Add(piece);
             addeditdelete.Add(group);
@@ -55,14 +50,14 @@ namespace ValdaNo.Tests
         [Fact]
         public void UsersAreAddedWithHashedPasswordEditedAndDeleted()
         {
-            user users = new user { name = "Jan", login = Unique("jan"), password = Cryptography.Encrpyt("heslo"), pin = int.Parse("0042") };
+            user users = new user { name = "Jan", login = ModelTests.Unique("jan"), password = Cryptography.Encrpyt("heslo"), pin = int.Parse("0042") };
             addeditdelete.Add(users);
             usersTableAdapter usersTableAdapter = new usersTableAdapter();
             usersTableAdapter.Fill(valdaNoDataSet.users);
             Assert.Equal(users.login, Row(valdaNoDataSet.users, "id_user", users.id_user)["login"]);
             Assert.Equal(new[] { "id_user", "login", "email", "phone" }, valdaNoDataSet.users.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
 
-            users.login = Unique("honza");
+            users.login = ModelTests.Unique("honza");
             addeditdelete.Edit(users);
             usersTableAdapter.Fill(valdaNoDataSet.users);
             Assert.Equal(users.login, Row(valdaNoDataSet.users, "id_user", users.id_user)["login"]);
@@ -94,7 +89,7 @@ namespace ValdaNo.Tests
         [Fact]
         public void SettingsListLocationsOfTheChosenEventAndMenuShowsTheirNames()
         {
-            string festival = Unique("Festival"), fair = Unique("Jarmark");
+            string festival = ModelTests.Unique("Festival"), fair = ModelTests.Unique("Jarmark");
             eventsTableAdapter eventsTableAdapter = new eventsTableAdapter();
             eventsTableAdapter.Insert(festival, "Brno", DateTime.Today, DateTime.Today.AddDays(2), null);
             eventsTableAdapter.Insert(fair, "Praha", DateTime.Today, DateTime.Today, null);
@@ -119,9 +114,9 @@ namespace ValdaNo.Tests
         [Fact]
         public void CardPaymentWritesTheBillAndItsLinesAndLowersTheCredit()
         {
-            user seller = new user { name = "Eva", login = Unique("eva") };
-            location stand = new location { name = Unique("Stánek") };
-            card card = new card { uid = Unique("04A1"), credit = 100m, active = true };
+            user seller = new user { name = "Eva", login = ModelTests.Unique("eva") };
+            location stand = new location { name = ModelTests.Unique("Stánek") };
+            card card = new card { uid = ModelTests.Unique("04A1"), credit = 100m, active = true };
             addeditdelete.Add(seller);
             addeditdelete.Add(stand);
             addeditdelete.Add(card);

@@ -15,7 +15,7 @@ namespace ValdaNo.Tests
     {
         private readonly AddEditDelete addeditdelete = new AddEditDelete();
 
-        private static string Unique(string prefix)
+        internal static string Unique(string prefix)
         {
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
         }
