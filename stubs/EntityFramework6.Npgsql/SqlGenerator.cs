@@ -46,16 +46,16 @@ namespace Npgsql
                 case DbQueryCommandTree query:
                     return Select(query.Query);
                 case DbInsertCommandTree insert:
-                    return "INSERT INTO " + Table(insert.Target) +
+                    return "INSERT INTO " + From(insert.Target.VariableName, insert.Target.Expression) +
                         " (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property))) +
                         ") VALUES (" + string.Join(", ", insert.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Value))) + ")" +
                         " RETURNING " + Columns(insert.Returning);
                 case DbUpdateCommandTree update:
-                    return "UPDATE " + Table(update.Target) + " SET " +
+                    return "UPDATE " + From(update.Target.VariableName, update.Target.Expression) + " SET " +
                         string.Join(", ", update.SetClauses.Cast<DbSetClause>().Select(c => Column(c.Property) + " = " + Scalar(c.Value))) +
                         " WHERE " + Scalar(update.Predicate);
                 case DbDeleteCommandTree delete:
-                    return "DELETE FROM " + Table(delete.Target) + " WHERE " + Scalar(delete.Predicate);
+                    return "DELETE FROM " + From(delete.Target.VariableName, delete.Target.Expression) + " WHERE " + Scalar(delete.Predicate);
                 default:
                     throw new NotSupportedException("Command tree " + tree.CommandTreeKind);
             }
@@ -110,11 +110,6 @@ namespace Npgsql
                 default:
                     return "(" + Select(expression) + ") AS " + Quote(variable);
             }
-        }
-
-        private string Table(DbExpressionBinding target)
-        {
-            return Table(((DbScanExpression)target.Expression).Target) + " AS " + Quote(target.VariableName);
         }
 
         private static string Table(EntitySetBase set)
