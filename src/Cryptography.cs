@@ -19,9 +19,11 @@ namespace ValdaNo
         {
             string salt = "SALT_PLACEHOLDER";
             Byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input + salt);
-            SHA256Managed sha = new SHA256Managed();
-            Byte[] hashBytes = sha.ComputeHash(inputBytes);
-            return ByteArrayToHexString(hashBytes); ;
+            using (SHA256Managed sha = new SHA256Managed())
+            {
+                Byte[] hashBytes = sha.ComputeHash(inputBytes);
+                return ByteArrayToHexString(hashBytes); ;
+            }
         }
 
     }

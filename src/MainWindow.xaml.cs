@@ -28,9 +28,16 @@ namespace ValdaNo
 
 		private void NewThread()
 		{
-			using (ValdaNoEntities dbcon = new ValdaNoEntities())
+			try
 			{
-				user ee = dbcon.users.FirstOrDefault<user>();
+				using (ValdaNoEntities dbcon = new ValdaNoEntities())
+				{
+					user ee = dbcon.users.FirstOrDefault<user>();
+				}
+			}
+			catch
+			{
+				// Only a warm-up: an unreachable database is reported at sign-in, and Nastavení fixes it.
 			}
 			Thread.Sleep(2000);
 		}

@@ -27,10 +27,16 @@ namespace ValdaNo.Forms
 
         private void AddBTN_Click(object sender, RoutedEventArgs e)
         {
-            btn.width = int.Parse(widthTXT.Text);
-            btn.height = int.Parse(heightTXT.Text);
-            btn.x = int.Parse(xTXT.Text) - 1;
-            btn.y = int.Parse(yTXT.Text) - 1;
+            if (!int.TryParse(widthTXT.Text, out int width) || !int.TryParse(heightTXT.Text, out int height)
+                || !int.TryParse(xTXT.Text, out int x) || !int.TryParse(yTXT.Text, out int y))
+            {
+                MessageBox.Show("Neplatná velikost nebo pozice");
+                return;
+            }
+            btn.width = width;
+            btn.height = height;
+            btn.x = x - 1;
+            btn.y = y - 1;
             btn.color = colorPicker1.SelectedColor.ToString();
             btn.fontcolor = colorPicker2.SelectedColor.ToString();
             btn.id_products = GlobalVariables.IdProduct;
@@ -81,6 +87,7 @@ namespace ValdaNo.Forms
                     colorPicker2.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
                         xxx.fontcolor);
                 }
+                valdanoEntities.Dispose();
             }
             else
             {

@@ -58,6 +58,7 @@ namespace ValdaNo.Forms
             {
                 addButton.ProductTXT.Text = product.name;
             }
+            valdanoEntities.Dispose();
         }
     }
 }

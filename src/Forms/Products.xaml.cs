@@ -77,16 +77,21 @@ namespace ValdaNo.Forms
         }
 
         /// <summary>
-        /// decimal.Parse throws on an empty or non-numeric price. A combo with no selection gives
-        /// 0, since Convert.ToInt32 returns 0 for null.
+        /// An empty or non-numeric price is reported and nothing is added. A combo with no
+        /// selection gives 0, since Convert.ToInt32 returns 0 for null.
         /// </summary>
         private void AddBTN_Click(object sender, RoutedEventArgs e)
         {
             product.name = NameTXT.Text;
             product.code = CodeTXT.Text;
             product.id_unit = Convert.ToInt32(UnitCombo.SelectedValue);
-            product.value_w_vat = Math.Round(decimal.Parse(PriceWVAT.Text),2);
-            product.value_n_vat = Math.Round(decimal.Parse(PriceNVAT.Text),2);
+            if (!decimal.TryParse(PriceWVAT.Text, out decimal priceWVAT) || !decimal.TryParse(PriceNVAT.Text, out decimal priceNVAT))
+            {
+                MessageBox.Show("Neplatná cena");
+                return;
+            }
+            product.value_w_vat = Math.Round(priceWVAT,2);
+            product.value_n_vat = Math.Round(priceNVAT,2);
             product.id_dph = Convert.ToInt32(VATCombo.SelectedValue);
             product.id_productsgroup = Convert.ToInt32(GroupCombo.SelectedValue);
             product.text = TextTXT.Text;
@@ -112,7 +117,7 @@ namespace ValdaNo.Forms
         {
             if (txtfocus == 1) //1 = Bez DPH // Podle Vybraného čísla ID se vypočítá cena s DPH 
             {
-            ValdaNoEntities valdaNo = new ValdaNoEntities();
+            using (ValdaNoEntities valdaNo = new ValdaNoEntities())
                 foreach (dph element in valdaNo.dphs)
                     if (element.id_dph == (int)this.VATCombo.SelectedValue)
                     {
@@ -134,7 +139,7 @@ namespace ValdaNo.Forms
         {
             // Changing the rate recalculates net from gross, whichever box had focus.
             int percentage = 100;
-            ValdaNoEntities valdaNo = new ValdaNoEntities();
+            using (ValdaNoEntities valdaNo = new ValdaNoEntities())
             foreach (dph element in valdaNo.dphs)
                 if (element.id_dph == (int)this.VATCombo.SelectedValue)
                 {
@@ -167,7 +172,7 @@ namespace ValdaNo.Forms
             int percentage = 100;
             if (txtfocus == 2)
             {
-                ValdaNoEntities valdaNo = new ValdaNoEntities();
+                using (ValdaNoEntities valdaNo = new ValdaNoEntities())
                 foreach (dph element in valdaNo.dphs)
                     if (element.id_dph == (int)this.VATCombo.SelectedValue)
                     {

@@ -38,9 +38,14 @@ namespace ValdaNo.Forms
             users.login = LoginLabel.Text;
             // The password is assigned only as the output of Cryptography.Encrpyt.
             users.password = Cryptography.Encrpyt(PasswordLabel.Password);
-            // int.Parse throws on an empty or non-digit PIN, and leading zeros are lost: "0042" is
-            // stored as 42.
-            users.pin = int.Parse(PINLabel.Password);
+            // An empty or non-digit PIN is reported and nothing is added; leading zeros are lost:
+            // "0042" is stored as 42.
+            if (!int.TryParse(PINLabel.Password, out int pin))
+            {
+                MessageBox.Show("Neplatný PIN");
+                return;
+            }
+            users.pin = pin;
             addeditdelete.Add(users);
             Loadusers();
         }
@@ -62,12 +67,24 @@ namespace ValdaNo.Forms
             users.id_user = ID;
             users.name = NameLabel.Text;
             users.login = LoginLabel.Text;
-            // An empty password or PIN box means that field is not reassigned before Edit.
+            // An empty password or PIN box keeps the edited user's stored one.
+            using (ValdaNoEntities ctx = new ValdaNoEntities())
+            {
+                user stored = ctx.users.Find(ID);
+                users.password = stored?.password;
+                users.pin = stored?.pin;
+            }
             if (PasswordLabel.Password != "") 
             { users.password = Cryptography.Encrpyt(PasswordLabel.Password);
             }
             if (PINLabel.Password != "")
-            { users.pin = int.Parse(PINLabel.Password);
+            {
+                if (!int.TryParse(PINLabel.Password, out int pin))
+                {
+                    MessageBox.Show("Neplatný PIN");
+                    return;
+                }
+                users.pin = pin;
             }
             addeditdelete.Edit(users);
             Loadusers();

@@ -161,7 +161,7 @@ namespace ValdaNo.Forms
             focus = false;
         }
 
-        private void PassTextBox_SizeChanged(object sender, SizeChangedEventArgs e)
+        private void PassTextBox_PasswordChanged(object sender, RoutedEventArgs e)
         {
             PassResult = PassTextBox.Password;
         }

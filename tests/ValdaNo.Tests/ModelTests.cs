@@ -1,5 +1,6 @@
 using System;
 using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Infrastructure;
 using System.Linq;
 using ValdaNo.Forms.Class;
 using Xunit;
@@ -56,12 +57,12 @@ namespace ValdaNo.Tests
         }
 
         [Fact]
-        public void ButtonListsShowWhatWasAddedAndANothingSelectedDeleteChangesNothing()
+        public void ButtonListsShowWhatWasAddedAndANothingSelectedDeleteFailsAndChangesNothing()
         {
             buttons_list kept = new buttons_list { name = Unique("list") };
             addeditdelete.Add(kept);
-            addeditdelete.Delete(new buttons_list { id_buttons_list = 0 });
-            addeditdelete.Edit(new buttons_list { id_buttons_list = 0, name = "x" });
+            Assert.Throws<DbUpdateConcurrencyException>(() => addeditdelete.Delete(new buttons_list { id_buttons_list = 0 }));
+            Assert.Throws<DbUpdateConcurrencyException>(() => addeditdelete.Edit(new buttons_list { id_buttons_list = 0, name = "x" }));
 
             ValdaNoDataSet valdaNoDataSet = new ValdaNoDataSet();
             new ValdaNoDataSetTableAdapters.buttons_listTableAdapter().Fill(valdaNoDataSet.buttons_list);

@@ -7,39 +7,33 @@ namespace ValdaNo.Forms.Class
 {
     /// <summary>
     /// Each call uses a new context whose Entry attaches obj and marks it, so SaveChanges writes
-    /// only that object. Any exception is discarded, so callers cannot tell whether it saved.
+    /// only that object. A failed save throws, so the caller stops and App shows the error.
     /// </summary>
     internal class AddEditDelete
     {
         public void Delete(object obj)
         {
-            try
+            using (ValdaNoEntities ctx = new ValdaNoEntities())
             {
-                ValdaNoEntities ctx = new ValdaNoEntities();
                 ctx.Entry(obj).State = System.Data.Entity.EntityState.Deleted;
                 ctx.SaveChanges();
             }
-            catch { }
         }
         public void Add(object obj)
         {
-            try
+            using (ValdaNoEntities ctx = new ValdaNoEntities())
             {
-                ValdaNoEntities ctx = new ValdaNoEntities();
                 ctx.Entry(obj).State = System.Data.Entity.EntityState.Added;
                 ctx.SaveChanges();
             }
-            catch { }
         }
         public void Edit(object obj)
         {
-            try
+            using (ValdaNoEntities ctx = new ValdaNoEntities())
             {
-                ValdaNoEntities ctx = new ValdaNoEntities();
                 ctx.Entry(obj).State = System.Data.Entity.EntityState.Modified;
                 ctx.SaveChanges();
             }
-            catch { }
         }
         /// <summary>
         /// Returns 0 when no row is selected or the item is not a DataRowView; DBID names the
