@@ -15,7 +15,7 @@ namespace ValdaNo
             return hex.ToString();
         }
 
-        public static string Encrpyt(String input)
+        public static string Encrypt(String input)
         {
             string salt = "SALT_PLACEHOLDER";
             Byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input + salt);

@@ -36,8 +36,8 @@ namespace ValdaNo.Forms
         {
             users.name = NameLabel.Text;
             users.login = LoginLabel.Text;
-            // The password is assigned only as the output of Cryptography.Encrpyt.
-            users.password = Cryptography.Encrpyt(PasswordLabel.Password);
+            // The password is assigned only as the output of Cryptography.Encrypt.
+            users.password = Cryptography.Encrypt(PasswordLabel.Password);
             // An empty or non-digit PIN is reported and nothing is added; leading zeros are lost:
             // "0042" is stored as 42.
             if (!int.TryParse(PINLabel.Password, out int pin))
@@ -75,7 +75,7 @@ namespace ValdaNo.Forms
                 users.pin = stored?.pin;
             }
             if (PasswordLabel.Password != "") 
-            { users.password = Cryptography.Encrpyt(PasswordLabel.Password);
+            { users.password = Cryptography.Encrypt(PasswordLabel.Password);
             }
             if (PINLabel.Password != "")
             {

@@ -92,9 +92,9 @@ namespace ValdaNo.Forms
                     case "Enter":
                         using (var context = new ValdaNoEntities())
                         {
-                            string pass = Cryptography.Encrpyt(PassTextBox.Password);
+                            string pass = Cryptography.Encrypt(PassTextBox.Password);
                             // Matches the login exactly and the password against the stored output
-                            // of Cryptography.Encrpyt. SingleOrDefault throws if two users match;
+                            // of Cryptography.Encrypt. SingleOrDefault throws if two users match;
                             // with no match the window stays open.
                             var entities = context.users.Where(user => user.login == UserTextBox.Text && user.password == pass);
                             if (entities.SingleOrDefault() != null)

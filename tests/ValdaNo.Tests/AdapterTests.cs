@@ -50,7 +50,7 @@ namespace ValdaNo.Tests
         [Fact]
         public void UsersAreAddedWithHashedPasswordEditedAndDeleted()
         {
-            user users = new user { name = "Jan", login = ModelTests.Unique("jan"), password = Cryptography.Encrpyt("heslo"), pin = int.Parse("0042") };
+            user users = new user { name = "Jan", login = ModelTests.Unique("jan"), password = Cryptography.Encrypt("heslo"), pin = int.Parse("0042") };
             addeditdelete.Add(users);
             usersTableAdapter usersTableAdapter = new usersTableAdapter();
             usersTableAdapter.Fill(valdaNoDataSet.users);
@@ -75,14 +75,14 @@ namespace ValdaNo.Tests
         /// The README adds the first user with PostgreSQL's sha256 over the password and the salt.
         /// </summary>
         [Fact]
-        public void PostgresSha256OfPasswordAndSaltIsEncrpyt()
+        public void PostgresSha256OfPasswordAndSaltIsEncrypt()
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(Properties.Settings.Default.ValdaNoConnectionString1))
             using (NpgsqlCommand command = new NpgsqlCommand("SELECT encode(sha256(convert_to(@password || 'SALT_PLACEHOLDER', 'UTF8')), 'hex')", connection))
             {
                 connection.Open();
                 command.Parameters.AddWithValue("password", "heslo");
-                Assert.Equal(Cryptography.Encrpyt("heslo"), command.ExecuteScalar());
+                Assert.Equal(Cryptography.Encrypt("heslo"), command.ExecuteScalar());
             }
         }
 

@@ -73,15 +73,15 @@ namespace ValdaNo.Tests
         public void SignInFindsTheUserByLoginAndHashedPasswordOnly()
         {
             string login = Unique("pokladni");
-            user added = new user { name = "Eva", login = login, password = Cryptography.Encrpyt("heslo"), pin = 1234 };
+            user added = new user { name = "Eva", login = login, password = Cryptography.Encrypt("heslo"), pin = 1234 };
             addeditdelete.Add(added);
             using (ValdaNoEntities context = new ValdaNoEntities())
             {
-                string pass = Cryptography.Encrpyt("heslo");
+                string pass = Cryptography.Encrypt("heslo");
                 var entities = context.users.Where(user => user.login == login && user.password == pass);
                 Assert.Equal(added.id_user, entities.SingleOrDefault().id_user);
 
-                string wrong = Cryptography.Encrpyt("spatne");
+                string wrong = Cryptography.Encrypt("spatne");
                 Assert.Null(context.users.Where(user => user.login == login && user.password == wrong).SingleOrDefault());
             }
         }
