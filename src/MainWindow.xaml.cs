@@ -45,8 +45,8 @@ namespace ValdaNo
 
 		private void PinButton_Click(object sender, RoutedEventArgs e)
 		{
-			Forms.PinKeypad PKk = new Forms.PinKeypad();
-			if (PKk.ShowDialog() == true && int.TryParse(PKk.Result, out int pin))
+			Forms.PinKeypad pinKeypad = new Forms.PinKeypad();
+			if (pinKeypad.ShowDialog() == true && int.TryParse(pinKeypad.Result, out int pin))
 			{
 				using (ValdaNoEntities dbcon = new ValdaNoEntities())
 				{
@@ -64,14 +64,14 @@ namespace ValdaNo
 
 		private void LoginButton_Click(object sender, RoutedEventArgs e)
 		{
-			Forms.VirtualKeyboard VKk = new Forms.VirtualKeyboard();
-			VKk.ShowDialog();
+			Forms.VirtualKeyboard virtualKeyboard = new Forms.VirtualKeyboard();
+			virtualKeyboard.ShowDialog();
 		}
 
 		private void SettingsButton_Click(object sender, RoutedEventArgs e)
 		{
-			Forms.DBSetting DBSS = new Forms.DBSetting();
-			DBSS.ShowDialog();
+			Forms.DBSetting dbSetting = new Forms.DBSetting();
+			dbSetting.ShowDialog();
 		}
 	}
 }

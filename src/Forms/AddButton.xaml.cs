@@ -57,7 +57,7 @@ namespace ValdaNo.Forms
             if (GlobalVariables.IdButton > 0)
             {
                 ValdaNoEntities valdanoEntities = new ValdaNoEntities();
-                var x = from button in valdanoEntities.buttons
+                var query = from button in valdanoEntities.buttons
                         join products in valdanoEntities.products on button.id_products equals products.id_products
                         where button.id_buttons == GlobalVariables.IdButton
                         select new
@@ -74,18 +74,18 @@ namespace ValdaNo.Forms
                             products.name
                         };
                 DeleteBTN.IsEnabled = true;
-                foreach (var xxx in x)
+                foreach (var found in query)
                 {
-                    GlobalVariables.IdProduct = Convert.ToInt32(xxx.id_products);
-                    ProductTXT.Text = xxx.name;
+                    GlobalVariables.IdProduct = Convert.ToInt32(found.id_products);
+                    ProductTXT.Text = found.name;
                     xTXT.Text = (ButtonsField.column + 1).ToString();
                     yTXT.Text = (ButtonsField.row + 1).ToString();
-                    widthTXT.Text = xxx.width.ToString();
-                    heightTXT.Text = xxx.height.ToString();
+                    widthTXT.Text = found.width.ToString();
+                    heightTXT.Text = found.height.ToString();
                     colorPicker1.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
-                        xxx.color);
+                        found.color);
                     colorPicker2.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
-                        xxx.fontcolor);
+                        found.fontcolor);
                 }
                 valdanoEntities.Dispose();
             }

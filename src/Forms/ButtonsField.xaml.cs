@@ -138,11 +138,11 @@ namespace ValdaNo.Forms
                     {
                         // buttonLoad is an unexecuted query, so each pass of this loop runs it
                         // against the database again.
-                        foreach (var grid in buttonLoad)
+                        foreach (var found in buttonLoad)
                         {
-                            if (x >= (grid.y) && x <= (grid.y + grid.height - 1) && y >= (grid.x) && y <= ((grid.x + grid.width - 1)))
+                            if (x >= (found.y) && x <= (found.y + found.height - 1) && y >= (found.x) && y <= ((found.x + found.width - 1)))
                             {
-                                if (x == grid.y && y == grid.x)
+                                if (x == found.y && y == found.x)
                                 {
                                     // Any exception here skips that button silently, such as a
                                     // colour string BrushConverter cannot parse or a null name.
@@ -155,12 +155,12 @@ namespace ValdaNo.Forms
                                         btn.Click += ButtonClick;
                                         Grid.SetColumn(btn, y);
                                         Grid.SetRow(btn, x);
-                                        Grid.SetRowSpan(btn, (int)grid.height);
-                                        Grid.SetColumnSpan(btn, (int)grid.width);
-                                        btn.Tag = grid.id_buttons;
-                                        btn.Content = grid.name.ToString();
-                                        btn.Background = (Brush)new BrushConverter().ConvertFrom(grid.color.ToString());
-                                        btn.Foreground = (Brush)new BrushConverter().ConvertFrom(grid.fontcolor.ToString());
+                                        Grid.SetRowSpan(btn, (int)found.height);
+                                        Grid.SetColumnSpan(btn, (int)found.width);
+                                        btn.Tag = found.id_buttons;
+                                        btn.Content = found.name.ToString();
+                                        btn.Background = (Brush)new BrushConverter().ConvertFrom(found.color.ToString());
+                                        btn.Foreground = (Brush)new BrushConverter().ConvertFrom(found.fontcolor.ToString());
                                         btn.FontSize = 14;
                                         btn.FontFamily = new System.Windows.Media.FontFamily("Century Gothic");
                                         btn.FontWeight = FontWeights.UltraBold;

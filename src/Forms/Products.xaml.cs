@@ -126,8 +126,8 @@ namespace ValdaNo.Forms
                             // Gross equals net plus net times the rate, rounded to 2 places: net
                             // 100 with value 0.21 gives 121.00. An unparsable net or a null rate
                             // throws here, and the gross box is left as it was.
-                            decimal danchest = Math.Round((Convert.ToDecimal(PriceNVAT.Text) + Convert.ToDecimal(PriceNVAT.Text) * element.value).Value, 2);
-                            PriceWVAT.Text = danchest.ToString();
+                            decimal priceWVAT = Math.Round((Convert.ToDecimal(PriceNVAT.Text) + Convert.ToDecimal(PriceNVAT.Text) * element.value).Value, 2);
+                            PriceWVAT.Text = priceWVAT.ToString();
                         }
                         catch
                         { }
@@ -147,10 +147,10 @@ namespace ValdaNo.Forms
                     {
                         // net = gross - gross * v*100/(100 + v*100), which equals gross / (1 + v):
                         // gross 121 with value 0.21 gives 100.00.
-                        decimal DPH = Math.Round((Convert.ToDecimal(PriceWVAT.Text) - Convert.ToDecimal(PriceWVAT.Text) * (element.value * percentage / (percentage + element.value * percentage))).Value, 2);
+                        decimal priceNVAT = Math.Round((Convert.ToDecimal(PriceWVAT.Text) - Convert.ToDecimal(PriceWVAT.Text) * (element.value * percentage / (percentage + element.value * percentage))).Value, 2);
                         // If the net box had focus last, this write triggers
                         // PriceNVAT_TextChanged, which works gross out again from the rounded net.
-                        this.PriceNVAT.Text = DPH.ToString();
+                        this.PriceNVAT.Text = priceNVAT.ToString();
                     }
                     catch
                     {
@@ -180,8 +180,8 @@ namespace ValdaNo.Forms
                         {
                             // Same formula as on a rate change: gross 121 with value 0.21 gives
                             // 100.00.
-                            decimal DPnotax = Math.Round((Convert.ToDecimal(PriceWVAT.Text) - Convert.ToDecimal(PriceWVAT.Text) * (element.value * percentage / (percentage + element.value * percentage))).Value, 2);
-                            PriceNVAT.Text = DPnotax.ToString();
+                            decimal priceNVAT = Math.Round((Convert.ToDecimal(PriceWVAT.Text) - Convert.ToDecimal(PriceWVAT.Text) * (element.value * percentage / (percentage + element.value * percentage))).Value, 2);
+                            PriceNVAT.Text = priceNVAT.ToString();
                         }
                         catch
                         {
