@@ -37,8 +37,8 @@ namespace ValdaNo.Forms
             btn.height = height;
             btn.x = x - 1;
             btn.y = y - 1;
-            btn.color = colorPicker1.SelectedColor.ToString();
-            btn.fontcolor = colorPicker2.SelectedColor.ToString();
+            btn.color = colorPicker.SelectedColor.ToString();
+            btn.fontcolor = fontColorPicker.SelectedColor.ToString();
             btn.id_products = GlobalVariables.IdProduct;
             btn.id_buttons_list = GlobalVariables.IdButtonsList;
             if (GlobalVariables.IdButton == 0) addeditdelete.Add(btn);
@@ -82,9 +82,9 @@ namespace ValdaNo.Forms
                     yTXT.Text = (ButtonsField.row + 1).ToString();
                     widthTXT.Text = found.width.ToString();
                     heightTXT.Text = found.height.ToString();
-                    colorPicker1.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
+                    colorPicker.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
                         found.color);
-                    colorPicker2.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
+                    fontColorPicker.SelectedColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(
                         found.fontcolor);
                 }
                 valdanoEntities.Dispose();

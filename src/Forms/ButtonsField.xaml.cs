@@ -49,7 +49,7 @@ namespace ValdaNo.Forms
                     btn.BorderBrush = Brushes.Black;
                     btn.Tag = 0;
 
-                    gridMain1.Children.Add(btn);
+                    gridPlaceholders.Children.Add(btn);
                     btn.Click += ButtonClick;
                 }
             }

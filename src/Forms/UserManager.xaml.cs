@@ -34,13 +34,13 @@ namespace ValdaNo.Forms
 
         private void AddBTN_Click(object sender, RoutedEventArgs e)
         {
-            users.name = NameLabel.Text;
-            users.login = LoginLabel.Text;
+            users.name = NameTXT.Text;
+            users.login = LoginTXT.Text;
             // The password is assigned only as the output of Cryptography.Encrypt.
-            users.password = Cryptography.Encrypt(PasswordLabel.Password);
+            users.password = Cryptography.Encrypt(PasswordTXT.Password);
             // An empty or non-digit PIN is reported and nothing is added; leading zeros are lost:
             // "0042" is stored as 42.
-            if (!int.TryParse(PINLabel.Password, out int pin))
+            if (!int.TryParse(PINTXT.Password, out int pin))
             {
                 MessageBox.Show("Neplatný PIN");
                 return;
@@ -65,8 +65,8 @@ namespace ValdaNo.Forms
         private void EditBTN_Click(object sender, RoutedEventArgs e)
         {
             users.id_user = ID;
-            users.name = NameLabel.Text;
-            users.login = LoginLabel.Text;
+            users.name = NameTXT.Text;
+            users.login = LoginTXT.Text;
             // An empty password or PIN box keeps the edited user's stored one.
             using (ValdaNoEntities ctx = new ValdaNoEntities())
             {
@@ -74,12 +74,12 @@ namespace ValdaNo.Forms
                 users.password = stored?.password;
                 users.pin = stored?.pin;
             }
-            if (PasswordLabel.Password != "") 
-            { users.password = Cryptography.Encrypt(PasswordLabel.Password);
+            if (PasswordTXT.Password != "") 
+            { users.password = Cryptography.Encrypt(PasswordTXT.Password);
             }
-            if (PINLabel.Password != "")
+            if (PINTXT.Password != "")
             {
-                if (!int.TryParse(PINLabel.Password, out int pin))
+                if (!int.TryParse(PINTXT.Password, out int pin))
                 {
                     MessageBox.Show("Neplatný PIN");
                     return;
