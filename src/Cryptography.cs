@@ -22,7 +22,7 @@ namespace ValdaNo
             using (SHA256Managed sha = new SHA256Managed())
             {
                 Byte[] hashBytes = sha.ComputeHash(inputBytes);
-                return ByteArrayToHexString(hashBytes); ;
+                return ByteArrayToHexString(hashBytes);
             }
         }
 

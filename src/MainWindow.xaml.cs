@@ -32,7 +32,7 @@ namespace ValdaNo
 			{
 				using (ValdaNoEntities dbcon = new ValdaNoEntities())
 				{
-					user ee = dbcon.users.FirstOrDefault<user>();
+					dbcon.users.FirstOrDefault();
 				}
 			}
 			catch

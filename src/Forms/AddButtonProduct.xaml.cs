@@ -1,5 +1,3 @@
-#pragma warning disable CS8632
-
 using System;
 using System.Linq;
 using System.Windows;

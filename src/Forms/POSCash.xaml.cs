@@ -28,7 +28,7 @@ namespace ValdaNo.Forms
             {
                 var query = from button in ctx.buttons
                             join products in ctx.products on button.id_products equals products.id_products
-                            where button.id_buttons_list == (int)Properties.Settings.Default.IdButtonList
+                            where button.id_buttons_list == Properties.Settings.Default.IdButtonList
                             select new { button.id_products, button.x, button.y, button.width, button.height, button.id_buttons, button.id_buttons_list, button.color, button.fontcolor, products.name };
 
                 try
@@ -165,7 +165,7 @@ namespace ValdaNo.Forms
         {
             try
             {
-                POSItems item = (POSItems)POSList.SelectedItem; ;
+                POSItems item = (POSItems)POSList.SelectedItem;
                 if (item != null)  //w razie jak element wciąż jest wybrany (po potwierdzeniu)
                 {
                     var temp = items.Where(i => i.IDitems == item.IDitems);//znajdowanie pozycji w liscie dostepnej

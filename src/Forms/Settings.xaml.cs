@@ -16,7 +16,6 @@ namespace ValdaNo.Forms
         public Settings(Menu owner)
         {
             InitializeComponent();
-            ValdaNoDataSet valdaNoDataSet = ((ValdaNoDataSet)(this.FindResource("valdaNoDataSet")));
             menu = owner;
         }
 

@@ -27,7 +27,7 @@ namespace ValdaNo.Tests
             addeditdelete.Add(new user { login = Unique("warm") });
             using (ValdaNoEntities dbcon = new ValdaNoEntities())
             {
-                Assert.NotNull(dbcon.users.FirstOrDefault<user>());
+                Assert.NotNull(dbcon.users.FirstOrDefault());
             }
         }
 
