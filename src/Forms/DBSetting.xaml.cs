@@ -41,8 +41,8 @@ namespace ValdaNo.Forms
                         // RefreshSection drops the cached section so later reads in this process
                         // see the new string.
                         var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
-                        var conStings = (System.Configuration.ConnectionStringsSection)config.GetSection("connectionStrings");
-                        conStings.ConnectionStrings["ValdaNoEntities"].ConnectionString = string.Format(namemodel, connectionstringEF);
+                        var connectionStrings = (System.Configuration.ConnectionStringsSection)config.GetSection("connectionStrings");
+                        connectionStrings.ConnectionStrings["ValdaNoEntities"].ConnectionString = string.Format(namemodel, connectionstringEF);
                         config.Save();
                         System.Configuration.ConfigurationManager.RefreshSection("connectionStrings");
 
